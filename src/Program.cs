@@ -18,13 +18,18 @@ namespace cyneZa
 
             string APPDATAFolder = Environment.GetEnvironmentVariable("APPDATA");
 
-            if (Directory.Exists(APPDATAFolder + "\\rallara BelroBex\\rallara Store Installer " + installerLatestVersion.ToString()))
+            try
             {
-                Directory.Delete(APPDATAFolder + "\\rallara BelroBex\\rallara Store Installer " + installerLatestVersion.ToString(), true);
-            }
+                if (Directory.Exists(APPDATAFolder + "\\rallara BelroBex\\rallara Store Installer " + installerLatestVersion.ToString()))
+                {
+                    Directory.Delete(APPDATAFolder + "\\rallara BelroBex\\rallara Store Installer " + installerLatestVersion.ToString(), true);
+                }
 
-            Directory.CreateDirectory(APPDATAFolder + "\\rallara BelroBex\\rallara Store Installer " + installerLatestVersion.ToString());
-            File.WriteAllBytes(APPDATAFolder + "\\rallara BelroBex\\rallara Store Installer " + installerLatestVersion.ToString() + "\\rallara Store Installer " + installerLatestVersion.ToString() + ".exe", cyneZa.Properties.Resources.rallaraStoreInstaller);
+                Directory.CreateDirectory(APPDATAFolder + "\\rallara BelroBex\\rallara Store Installer " + installerLatestVersion.ToString());
+                File.WriteAllBytes(APPDATAFolder + "\\rallara BelroBex\\rallara Store Installer " + installerLatestVersion.ToString() + "\\rallara Store Installer " + installerLatestVersion.ToString() + ".exe", cyneZa.Properties.Resources.rallaraStoreInstaller);
+            }
+            catch (IOException) { }
+            catch (UnauthorizedAccessException) { }
             Process.Start(APPDATAFolder + "\\rallara BelroBex\\rallara Store Installer " + installerLatestVersion.ToString() + "\\rallara Store Installer " + installerLatestVersion.ToString() + ".exe");
         }
     }
